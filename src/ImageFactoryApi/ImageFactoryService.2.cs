@@ -687,6 +687,7 @@ namespace ImageFactoryApi
     [DebuggerStepThrough]
     [DesignerCategory("code")]
     [Serializable]
+    [XmlInclude(typeof(ImageFactoryProfileEngineProfileMissingComponents))]
     public class ImageFactoryProfileEngineProblem : DynamicData
     {
 

@@ -12,6 +12,7 @@ namespace ImageFactoryApi
         {
         }
 
+#if NETFRAMEWORK
         public ImagefactoryPortTypeClient(string endpointConfigurationName) :
                 base(endpointConfigurationName)
         {
@@ -26,6 +27,7 @@ namespace ImageFactoryApi
                 base(endpointConfigurationName, remoteAddress)
         {
         }
+#endif
 
         public ImagefactoryPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) :
                 base(binding, remoteAddress)

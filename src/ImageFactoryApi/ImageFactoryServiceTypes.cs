@@ -7,6 +7,17 @@ namespace ImageFactoryApi {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:imagefactory")]
     [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(RuntimeFault))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ImagefactoryFaultNotFound))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ImagefactoryFaultInvalidFormat))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ImagefactoryFaultCannotAccessFile))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ImagefactoryFaultFileAlreadyExists))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ImagefactoryFaultCannotAccessNetwork))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ImagefactoryFaultInvalidState))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ImagefactoryFaultCompositionFault))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ImagefactoryFaultProfileAlreadyExists))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ImagefactoryFaultProfileReadOnly))]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ImagefactoryFaultVibAlreadyExists))]
     public class MethodFault {
         
         private ImageFactoryApi.LocalizedMethodFault faultCauseField;

@@ -4,6 +4,10 @@ using System.Linq;
 
 namespace XmlSerializers.Optimizer.Generated
 {
+   public delegate object ReaderMethodDelegate(bool isNullable, bool checkType);
+
+   public delegate void WriterMethodDelegate(string n, string ns, object o, bool isNullable, bool needType);
+
    public static class SerializerUtils
    {
        private static readonly Type ReaderType = typeof(Microsoft.Xml.Serialization.GeneratedAssembly.XmlSerializationReaderImagefactoryPortType);
@@ -373,6 +377,7 @@ namespace ImageFactoryApi
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:imagefactory")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ImagefactoryPkgVibPackageSpec))]
     public class ImagefactoryPkgComponentSpec : DynamicData {
         
         private string nameField;
