@@ -1,4 +1,4 @@
-// The library's example: ImageFactoryExample URL
+// The library's example: ImageFactoryExample URL [DEPOT]
 using System;
 using System.ServiceModel;
 using ImageFactoryApi;
@@ -19,6 +19,20 @@ namespace ImageFactoryExample
             client.SetProxy(new SetProxyRequest { SetProxy = new SetProxyRequestType { _this = configManager, proxyUrl = "http://proxy.example:3128" } });
             var proxy = client.GetProxy(new GetProxyRequest { GetProxy = new GetProxyRequestType { _this = configManager } }).GetProxyResponse.returnval;
             Console.WriteLine("proxy: " + proxy);
+            if (args.Length < 2)
+                return;
+
+            var depot = args[1];
+            var task = client.ConnectNewDepot_Task(new ConnectNewDepot_TaskRequest
+            {
+                ConnectNewDepot_Task = new ConnectNewDepotRequestType { _this = configManager, url = depot },
+            }).ConnectNewDepot_TaskResponse.returnval;
+            client.WaitUntilDone(new WaitUntilDoneRequest { WaitUntilDone = new WaitUntilDoneRequestType { _this = task } });
+            var depots = client.GetConfiguredDepots(new GetConfiguredDepotsRequest
+            {
+                GetConfiguredDepots = new GetConfiguredDepotsRequestType { _this = configManager },
+            }).returnval;
+            Console.WriteLine("configured depots: " + string.Join(", ", depots));
         }
     }
 }

@@ -32,6 +32,7 @@ namespace ImageFactoryServer
             foreach (var managedObject in new[] { "DepotManager", "ImageProfileEngine", "ImageBuilder", "ConfigManager", "DepotExplorer" })
                 On<object>("Get" + managedObject, "ServiceInstance", _ => Reference(managedObject));
             AddConfigManager(defaultDepots);
+            AddTasks();
         }
 
         public void Start()
@@ -131,7 +132,7 @@ namespace ImageFactoryServer
             return registered.Handler(request);
         }
 
-        private bool IsManagedObject(ManagedObjectReference self) => self.Value == self.type;
+        private bool IsManagedObject(ManagedObjectReference self) => self.type == "Task" ? taskResults.ContainsKey(self.Value ?? "") : self.Value == self.type;
     }
 
     // A fault the stand-in answers with: the detail element is named after DetailType.

@@ -1,7 +1,9 @@
 using System;
+using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.ServiceModel;
+using System.Xml.Serialization;
 using ImageFactoryApi;
 
 namespace ImageFactoryApi.Tests
@@ -20,7 +22,11 @@ namespace ImageFactoryApi.Tests
             server = new ImageFactoryServer.ImageFactoryServer(url, defaultDepots);
             server.Start();
             Client = new ImagefactoryPortTypeClient(new BasicHttpBinding(), new EndpointAddress(url));
+            Directory.CreateDirectory(Files);
         }
+
+        // A folder of this test's own files, gone with the stand-in.
+        public string Files { get; } = Path.Combine(Path.GetTempPath(), "imagefactory-" + Guid.NewGuid().ToString("N"));
 
         public ImagefactoryPortTypeClient Client { get; }
 
@@ -30,10 +36,32 @@ namespace ImageFactoryApi.Tests
             Client.GetConfigManager(new GetConfigManagerRequest { GetConfigManager = new GetConfigManagerRequestType { _this = ServiceInstance } })
                 .GetConfigManagerResponse.returnval;
 
+        public string Write(string name, string text)
+        {
+            var path = Path.Combine(Files, name);
+            File.WriteAllText(path, text);
+            return path;
+        }
+
+        public string Write<T>(string name, T value)
+        {
+            var path = Path.Combine(Files, name);
+            using (var file = File.Create(path))
+                new XmlSerializer(typeof(T)).Serialize(file, value);
+            return path;
+        }
+
+        public ManagedObjectReference WaitFor(ManagedObjectReference task)
+        {
+            Client.WaitUntilDone(new WaitUntilDoneRequest { WaitUntilDone = new WaitUntilDoneRequestType { _this = task } });
+            return task;
+        }
+
         public void Dispose()
         {
             Client.Abort();
             server.Dispose();
+            Directory.Delete(Files, true);
         }
     }
 }
