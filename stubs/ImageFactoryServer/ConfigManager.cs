@@ -35,6 +35,7 @@ namespace ImageFactoryServer
                 connectedDepots.Remove(request.url) ? null : throw Fault<ImagefactoryFaultNotFound>("Depot " + request.url + " is not connected."));
             On<GetConfiguredDepotsRequestType>("GetConfiguredDepots", "ConfigManager", _ => connectedDepots.ToArray());
             On<GetDefaultDepotsRequestType>("GetDefaultDepots", "ConfigManager", _ => defaults);
+            On<GetConfiguredChannelsRequestType>("GetConfiguredChannels", "ConfigManager", _ => Channels);
             On<ParseDepotIndexRequestType>("ParseDepotIndex", "ConfigManager", request => { Parse<ImagefactoryFaultCannotAccessFile, XDocument>(request.url, "well-formed XML", XDocument.Load); return null; });
             On<ParseVendorIndexRequestType>("ParseVendorIndex", "ConfigManager", request => { Parse<ImagefactoryFaultCannotAccessFile, XDocument>(request.url, "well-formed XML", XDocument.Load); return null; });
             On<ParseMetadataZipRequestType>("ParseMetadataZip", "ConfigManager", request => { Parse<ImagefactoryFaultCannotAccessFile, ZipArchive>(request.url, "a readable zip archive", stream => new ZipArchive(stream)); return null; });

@@ -33,6 +33,7 @@ namespace ImageFactoryServer
                 On<object>("Get" + managedObject, "ServiceInstance", _ => Reference(managedObject));
             AddConfigManager(defaultDepots);
             AddTasks();
+            AddDepotManager();
         }
 
         public void Start()

@@ -57,6 +57,35 @@ namespace ImageFactoryApi.Tests
             return task;
         }
 
+        public ManagedObjectReference DepotManager =>
+            Client.GetDepotManager(new GetDepotManagerRequest { GetDepotManager = new GetDepotManagerRequestType { _this = ServiceInstance } })
+                .GetDepotManagerResponse.returnval;
+
+        public ManagedObjectReference DepotExplorer =>
+            Client.GetDepotExplorer(new GetDepotExplorerRequest { GetDepotExplorer = new GetDepotExplorerRequestType { _this = ServiceInstance } })
+                .GetDepotExplorerResponse.returnval;
+
+        public ManagedObjectReference ImageBuilder =>
+            Client.GetImageBuilder(new GetImageBuilderRequest { GetImageBuilder = new GetImageBuilderRequestType { _this = ServiceInstance } })
+                .GetImageBuilderResponse.returnval;
+
+        public ManagedObjectReference ImageProfileEngine =>
+            Client.GetImageProfileEngine(new GetImageProfileEngineRequest { GetImageProfileEngine = new GetImageProfileEngineRequestType { _this = ServiceInstance } })
+                .GetImageProfileEngineResponse.returnval;
+
+        public static ImagefactoryPkgVibPackageSpec Package(string name, string version, string vendor = "Example Vendor") =>
+            new ImagefactoryPkgVibPackageSpec { name = name, versionStr = version, vendor = vendor, Guid = name + "_" + version, acceptanceLevel = "certified" };
+
+        // Adds the packages to the depot manager from files of their own.
+        public void AddPackages(params ImagefactoryPkgVibPackageSpec[] packages)
+        {
+            foreach (var package in packages)
+                Client.AddDepotManagerVibFromUrl(new AddDepotManagerVibFromUrlRequest
+                {
+                    AddDepotManagerVibFromUrl = new AddDepotManagerVibFromUrlRequestType { _this = DepotManager, url = Write(package.Guid + ".xml", package) },
+                });
+        }
+
         public void Dispose()
         {
             Client.Abort();
