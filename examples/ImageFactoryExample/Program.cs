@@ -33,6 +33,17 @@ namespace ImageFactoryExample
                 GetConfiguredDepots = new GetConfiguredDepotsRequestType { _this = configManager },
             }).returnval;
             Console.WriteLine("configured depots: " + string.Join(", ", depots));
+
+            var depotExplorer = client.GetDepotExplorer(new GetDepotExplorerRequest
+            {
+                GetDepotExplorer = new GetDepotExplorerRequestType { _this = serviceInstance },
+            }).GetDepotExplorerResponse.returnval;
+            var components = client.QueryComponents(new QueryComponentsRequest
+            {
+                QueryComponents = new QueryComponentsRequestType { _this = depotExplorer, depot = new ImagefactoryDepotExplorerDepotSpec { url = depot } },
+            }).returnval;
+            foreach (var component in components)
+                Console.WriteLine("component: " + component.name + " " + component.id + " " + component.version);
         }
     }
 }

@@ -34,6 +34,7 @@ namespace ImageFactoryServer
             AddConfigManager(defaultDepots);
             AddTasks();
             AddDepotManager();
+            AddDepotExplorer();
         }
 
         public void Start()
