@@ -48,18 +48,15 @@ namespace ImageFactoryServer
             var depot = Depot(spec.depot);
             var baseImage = (depot.baseImages ?? new ImagefactoryDepotExplorerInfoBase[0]).FirstOrDefault(image => image.version == spec.baseImageVersion)
                 ?? throw Fault<ImagefactoryFaultNotFound>("Base image " + spec.baseImageVersion + " is not in the depot.");
-            if (File.Exists(spec.filepath))
-                throw Fault<ImagefactoryFaultFileAlreadyExists>("File " + spec.filepath + " already exists.");
-            var lines = new[] { made, "base image " + baseImage.version }
-                .Concat((depot.components ?? new ImagefactoryDepotExplorerComponentInfo[0]).Select(component => "component " + component.name + " " + component.version));
-            try
+            NewFile(spec.filepath);
+            WriteFile(spec.filepath, stream =>
             {
-                File.WriteAllLines(spec.filepath, lines);
-            }
-            catch (Exception error)
-            {
-                throw Fault<ImagefactoryFaultCannotAccessFile>("Cannot write " + spec.filepath + ": " + error.Message);
-            }
+                using var writer = new StreamWriter(stream);
+                writer.WriteLine(made);
+                writer.WriteLine("base image " + baseImage.version);
+                foreach (var component in depot.components ?? new ImagefactoryDepotExplorerComponentInfo[0])
+                    writer.WriteLine("component " + component.name + " " + component.version);
+            });
             return null;
         }
     }

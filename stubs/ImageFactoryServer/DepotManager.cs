@@ -80,13 +80,8 @@ namespace ImageFactoryServer
                 var package = Package(request.vibId);
                 if (!Directory.Exists(request.directory))
                     throw Fault<ImagefactoryFaultCannotAccessFile>("Directory " + request.directory + " is not there.");
-                return StartTask(() =>
-                {
-                    var path = Path.Combine(request.directory, package.name + "-" + package.versionStr + ".vib");
-                    using (var file = File.Create(path))
-                        new XmlSerializer(typeof(ImagefactoryPkgVibPackageSpec)).Serialize(file, package);
-                    return path;
-                });
+                return StartTask(Path.Combine(request.directory, package.name + "-" + package.versionStr + ".vib"),
+                    stream => new XmlSerializer(typeof(ImagefactoryPkgVibPackageSpec)).Serialize(stream, package));
             });
         }
 

@@ -35,6 +35,7 @@ namespace ImageFactoryServer
             AddTasks();
             AddDepotManager();
             AddDepotExplorer();
+            AddImageProfileEngine();
         }
 
         public void Start()

@@ -43,6 +43,23 @@ namespace ImageFactoryServer
             return task;
         }
 
+        // A task that writes a file; its result is the file's path.
+        private ManagedObjectReference StartTask(string path, Action<Stream> write) => StartTask(() => WriteFile(path, write));
+
+        private static string WriteFile(string path, Action<Stream> write)
+        {
+            try
+            {
+                using var file = File.Create(path);
+                write(file);
+            }
+            catch (Exception error)
+            {
+                throw Fault<ImagefactoryFaultCannotAccessFile>("Cannot write " + path + ": " + error.Message);
+            }
+            return path;
+        }
+
         private static string PathOf(string url) => url != null && url.StartsWith("file://") ? new Uri(url).LocalPath : url;
 
         // Reads the file that a URL names: TCannotRead when it cannot be read, InvalidFormat when parse fails on it.
