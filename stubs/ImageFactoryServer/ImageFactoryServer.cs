@@ -1,6 +1,6 @@
 // A plain stand-in for the image factory service (urn:imagefactory), not the real service: SOAP 1.1 over HTTP
 // on an HttpListener, one small handler per operation over in-memory state, requests read and answers written
-// with the library's own types through XmlSerializer. shared/OPERATIONS.md says what each operation answers.
+// with the library's own types through XmlSerializer.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;

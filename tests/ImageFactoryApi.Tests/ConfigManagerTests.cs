@@ -65,7 +65,7 @@ namespace ImageFactoryApi.Tests
             var text = standIn.Write("notes.txt", "not <xml");
             var zip = Path.Combine(standIn.Files, "metadata.zip");
             using (var archive = ZipFile.Open(zip, ZipArchiveMode.Create))
-                archive.CreateEntry("vmware.xml");
+                archive.CreateEntry("metadata.xml");
 
             ParseDepotIndex(index);
             ParseVendorIndex(index);

@@ -15,7 +15,7 @@ namespace ImageFactoryApi.Tests
             {
                 components = new[]
                 {
-                    new ImagefactoryDepotExplorerComponentInfo { name = "esx-base", id = "esx-base_8.0.2", version = "8.0.2" },
+                    new ImagefactoryDepotExplorerComponentInfo { name = "base-system", id = "base-system_8.0.2", version = "8.0.2" },
                     new ImagefactoryDepotExplorerComponentInfo { name = "nic-driver", id = "nic-driver_1.2.0", version = "1.2.0" },
                 },
                 addons = new[] { new ImagefactoryDepotExplorerAddonInfo { name = "server-addon", id = "server-addon_2.0", version = "2.0" } },
@@ -45,7 +45,7 @@ namespace ImageFactoryApi.Tests
             var vibs = client.QueryVibs(new QueryVibsRequest { QueryVibs = new QueryVibsRequestType { _this = explorer, depot = depot } }).returnval;
 
             Assert.Equal((2, 1, 2, 1), (info.components.Length, info.addons.Length, info.baseImages.Length, info.vibs.Length));
-            Assert.Equal(new[] { "esx-base_8.0.2", "nic-driver_1.2.0" }, components.Select(component => component.id));
+            Assert.Equal(new[] { "base-system_8.0.2", "nic-driver_1.2.0" }, components.Select(component => component.id));
             Assert.Equal("nic-driver", ComponentById(depot, "nic-driver_1.2.0").name);
             Assert.Equal("server-addon", addons.Single().name);
             Assert.Equal("2.0", addon.version);
@@ -54,7 +54,7 @@ namespace ImageFactoryApi.Tests
             Assert.Equal("nic-driver", vibs.Single().name);
             Assert.Throws<FaultException<ImagefactoryFaultNotFound>>(() => ComponentById(depot, "unknown_1.0"));
             Assert.Throws<FaultException<ImagefactoryFaultInvalidFormat>>(() => ComponentById(depot, ""));
-            var absent = Assert.Throws<FaultException<ImagefactoryFaultNotFound>>(() => ComponentById(new ImagefactoryDepotExplorerDepotSpec { url = Path.Combine(standIn.Files, "absent.xml") }, "esx-base_8.0.2"));
+            var absent = Assert.Throws<FaultException<ImagefactoryFaultNotFound>>(() => ComponentById(new ImagefactoryDepotExplorerDepotSpec { url = Path.Combine(standIn.Files, "absent.xml") }, "base-system_8.0.2"));
             Assert.Contains("absent.xml", absent.Message);
         }
 
@@ -75,7 +75,7 @@ namespace ImageFactoryApi.Tests
             Pxe(Spec("image.pxe", "8.0.1"));
             Bundle(new ImagefactoryDepotExplorerBundleSpec { depot = depot, baseImageVersion = "8.0.2", filepath = Spec("bundle.zip").filepath });
 
-            Assert.Equal(new[] { "ISO image", "base image 8.0.2", "component esx-base 8.0.2", "component nic-driver 1.2.0" }, File.ReadAllLines(Spec("image.iso").filepath));
+            Assert.Equal(new[] { "ISO image", "base image 8.0.2", "component base-system 8.0.2", "component nic-driver 1.2.0" }, File.ReadAllLines(Spec("image.iso").filepath));
             Assert.Contains("base image 8.0.1", File.ReadAllLines(Spec("image.pxe").filepath));
             Assert.Equal("offline bundle", File.ReadLines(Spec("bundle.zip").filepath).First());
             Assert.Throws<FaultException<ImagefactoryFaultFileAlreadyExists>>(() => Pxe(Spec("image.iso")));

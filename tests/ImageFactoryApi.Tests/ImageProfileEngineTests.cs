@@ -31,14 +31,14 @@ namespace ImageFactoryApi.Tests
             var tools = StandIn.Package("tools", "2.0-1");
             standIn.AddPackages(driver, tools);
 
-            var edited = Add(new ImagefactoryPkgImageProfile { name = "standard", viblist = new[] { new ImagefactoryPkgComponentSpec { name = "esx-base", Guid = "esx-base_8.0" } } }, driver.Guid);
+            var edited = Add(new ImagefactoryPkgImageProfile { name = "standard", viblist = new[] { new ImagefactoryPkgComponentSpec { name = "base-system", Guid = "base-system_8.0" } } }, driver.Guid);
 
-            Assert.Equal(new[] { "esx-base", "nic-driver" }, edited.viblist.Select(package => package.name));
+            Assert.Equal(new[] { "base-system", "nic-driver" }, edited.viblist.Select(package => package.name));
             Assert.Equal("certified", Assert.IsType<ImagefactoryPkgVibPackageSpec>(edited.viblist[1]).acceptanceLevel);
             Assert.Throws<FaultException<ImagefactoryFaultCompositionFault>>(() => Add(edited, driver.Guid));
             Assert.Throws<FaultException<ImagefactoryFaultNotFound>>(() => Add(edited, "unknown_1.0"));
             var removed = Remove(edited, driver.Guid);
-            Assert.Equal(new[] { "esx-base" }, removed.viblist.Select(package => package.name));
+            Assert.Equal(new[] { "base-system" }, removed.viblist.Select(package => package.name));
             Assert.Throws<FaultException<ImagefactoryFaultNotFound>>(() => Remove(removed, driver.Guid));
 
             var agent = StandIn.Package("agent", "1.0-1");

@@ -33,7 +33,7 @@ namespace ImageFactoryApi.Tests
             var client = standIn.Client;
             var package = StandIn.Package("nic-driver", "1.2.0-1");
             package.swTags = new[] { "driver" };
-            var profile = new ImagefactoryPkgImageProfile { name = "standard", viblist = new[] { package, new ImagefactoryPkgComponentSpec { name = "esx-base" } } };
+            var profile = new ImagefactoryPkgImageProfile { name = "standard", viblist = new[] { package, new ImagefactoryPkgComponentSpec { name = "base-system" } } };
             client.AddDepotManagerProfile(new AddDepotManagerProfileRequest { AddDepotManagerProfile = new AddDepotManagerProfileRequestType { _this = standIn.DepotManager, profile = profile, channelName = "main" } });
 
             var returned = client.QueryDepotManagerProfiles(new QueryDepotManagerProfilesRequest
@@ -43,7 +43,7 @@ namespace ImageFactoryApi.Tests
 
             var returnedPackage = Assert.IsType<ImagefactoryPkgVibPackageSpec>(returned.viblist[0]);
             Assert.Equal(("nic-driver", "certified", "driver"), (returnedPackage.name, returnedPackage.acceptanceLevel, returnedPackage.swTags.Single()));
-            Assert.Equal("esx-base", Assert.IsType<ImagefactoryPkgComponentSpec>(returned.viblist[1]).name);
+            Assert.Equal("base-system", Assert.IsType<ImagefactoryPkgComponentSpec>(returned.viblist[1]).name);
         }
 
         public class UnlistedSpec : ImagefactoryPkgComponentSpec
