@@ -128,6 +128,7 @@ namespace ImageFactoryApi {
 
         // CODEGEN: Generating message contract since the operation QueryBaseImageByVersion is neither RPC nor document wrapped.
         [System.ServiceModel.OperationContractAttribute(Action="urn:imagefactory/8.0.2.0", ReplyAction="*")]
+        [System.ServiceModel.FaultContractAttribute(typeof(ImagefactoryFaultInvalidFormat), Action="urn:imagefactory/8.0.2.0", Name="ImagefactoryFaultInvalidFormatFault")]
         [System.ServiceModel.FaultContractAttribute(typeof(ImagefactoryFaultNotFound), Action="urn:imagefactory/8.0.2.0", Name="ImagefactoryFaultNotFoundFault")]
         [System.ServiceModel.FaultContractAttribute(typeof(RuntimeFault), Action="urn:imagefactory/8.0.2.0", Name="RuntimeFaultFault")]
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]

@@ -35,13 +35,17 @@ namespace ImageFactoryApi.Tests
             {
                 QueryComponentById = new QueryComponentByIdRequestType { _this = explorer, depot = inDepot, id = id },
             }).QueryComponentByIdResponse.returnval;
+            ImagefactoryDepotExplorerInfoBase BaseImageByVersion(string version) => client.QueryBaseImageByVersion(new QueryBaseImageByVersionRequest
+            {
+                QueryBaseImageByVersion = new QueryBaseImageByVersionRequestType { _this = explorer, depot = depot, version = version },
+            }).QueryBaseImageByVersionResponse.returnval;
 
             var info = client.QueryDepotInfo(new QueryDepotInfoRequest { QueryDepotInfo = new QueryDepotInfoRequestType { _this = explorer, depot = depot } }).QueryDepotInfoResponse.returnval;
             var components = client.QueryComponents(new QueryComponentsRequest { QueryComponents = new QueryComponentsRequestType { _this = explorer, depot = depot } }).returnval;
             var addons = client.QueryAddons(new QueryAddonsRequest { QueryAddons = new QueryAddonsRequestType { _this = explorer, depot = depot } }).returnval;
             var addon = client.QueryAddonById(new QueryAddonByIdRequest { QueryAddonById = new QueryAddonByIdRequestType { _this = explorer, depot = depot, id = "server-addon_2.0" } }).QueryAddonByIdResponse.returnval;
             var baseImages = client.QueryBaseImages(new QueryBaseImagesRequest { QueryBaseImages = new QueryBaseImagesRequestType { _this = explorer, depot = depot } }).returnval;
-            var baseImage = client.QueryBaseImageByVersion(new QueryBaseImageByVersionRequest { QueryBaseImageByVersion = new QueryBaseImageByVersionRequestType { _this = explorer, depot = depot, version = "8.0.2" } }).QueryBaseImageByVersionResponse.returnval;
+            var baseImage = BaseImageByVersion("8.0.2");
             var vibs = client.QueryVibs(new QueryVibsRequest { QueryVibs = new QueryVibsRequestType { _this = explorer, depot = depot } }).returnval;
 
             Assert.Equal((2, 1, 2, 1), (info.components.Length, info.addons.Length, info.baseImages.Length, info.vibs.Length));
@@ -54,6 +58,7 @@ namespace ImageFactoryApi.Tests
             Assert.Equal("nic-driver", vibs.Single().name);
             Assert.Throws<FaultException<ImagefactoryFaultNotFound>>(() => ComponentById(depot, "unknown_1.0"));
             Assert.Throws<FaultException<ImagefactoryFaultInvalidFormat>>(() => ComponentById(depot, ""));
+            Assert.Throws<FaultException<ImagefactoryFaultInvalidFormat>>(() => BaseImageByVersion(""));
             var absent = Assert.Throws<FaultException<ImagefactoryFaultNotFound>>(() => ComponentById(new ImagefactoryDepotExplorerDepotSpec { url = Path.Combine(standIn.Files, "absent.xml") }, "base-system_8.0.2"));
             Assert.Contains("absent.xml", absent.Message);
         }
